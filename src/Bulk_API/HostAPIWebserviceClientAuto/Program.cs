@@ -1,0 +1,10 @@
+namespace HostAPIWebserviceAuto
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            new WebserviceCall().Start(args[0]);
+        }
+    }
+}
