@@ -398,7 +398,7 @@ namespace HostAPIWebserviceAuto
                 while (rowCrossset != null)
                 {
                     arrLst.Clear();
-                    while (rowCrossChunkSize <= chunkSize && rowCrossset != null)
+                    while (rowCrossChunkSize < chunkSize && rowCrossset != null)
                     {
                         arrLst.Add(rowCrossset);
                         rowCrossChunkSize++;
