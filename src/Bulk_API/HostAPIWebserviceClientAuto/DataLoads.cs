@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 
 namespace HostAPIWebserviceAuto
 {
-    [XmlRoot("DataLoads")]
     public class DataLoads
     {
         [XmlElement("DataLoad")]
