@@ -1,6 +1,7 @@
 // Stand-in for the HostAPI planning service (HostAPI_StateFree.asmx), an outside server that can't be had here.
 // It answers the three SOAP 1.1 operations that the bulk loader calls: ClearDataWithLogin, BulkStringLoadWithLogin
-// and TransferDataWithLogin. Per tenant and rule it keeps staged and transferred rows, and writes the transferred
+// and TransferDataWithLogin. Per tenant and rule it keeps staged and transferred rows, refuses a load whose rows differ
+// in their number of fields from each other or from the rows staged already, and writes the transferred
 // rows to <folder>/<TenantCode>/<Rule>.txt, one row a line, the fields separated by tabs.
 // Usage: mono HostAPIStub.exe <prefix, e.g. http://127.0.0.1:8085/> <login> <password> <folder>
 using System;
@@ -55,7 +56,9 @@ namespace HostAPIStub
                     string delimiter = (string)request.Element(Api + "strDelimiter");
                     List<string[]> data = request.Element(Api + "Data").Elements(Api + "string")
                         .Select(row => row.Value.Split(new[] { delimiter }, StringSplitOptions.None)).ToList();
-                    staged[key].AddRange(data);
+                    // all of a rule's staged rows have the same number of fields: a chunk that breaks this is refused and not staged
+                    success = staged[key].Concat(data).Select(row => row.Length).Distinct().Count() <= 1;
+                    if (success) staged[key].AddRange(data);
                     rows = data.Count;
                 }
                 else if (success)

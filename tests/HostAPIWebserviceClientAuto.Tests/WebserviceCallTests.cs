@@ -63,6 +63,21 @@ namespace HostAPIWebserviceAuto.Tests
         }
 
         [Fact]
+        public void AnEarlyRefusedChunk_FailsTheLoadAndNothingIsTransferred()
+        {
+            // the first row has one field, the rest two: the stand-in refuses the first chunk and would take the last
+            Func<int, string[]> rows = count => new[] { "bad" }.Concat(Enumerable.Range(2, count - 1).Select(i => i + ",row" + i)).ToArray();
+            File.WriteAllLines("rows.txt", rows(10001));
+
+            Start(DataLoad("CHUNKS", "Delimiter=\",\"", Rule("Inline", "", rows(10001)) + "<Rule Name=\"File\" File=\"rows.txt\" />"));
+            new WebserviceCall().LoadDataInThread(StubFixture.Login, StubFixture.Password, "CHUNKS", _stub.Url, ",", new[] {
+                new DataLoadsDataLoadRule { Name = "Thread", Data = string.Join("\n", rows(100001)) } });
+
+            Assert.Equal(new[] { "ClearData CHUNKS Inline 0", "BulkStringLoad CHUNKS Inline refused", "ClearData CHUNKS File 0", "BulkStringLoad CHUNKS File refused",
+                "ClearData CHUNKS Thread 0", "BulkStringLoad CHUNKS Thread refused" }, _stub.Calls("CHUNKS"));
+        }
+
+        [Fact]
         public void Start_WithActions3_TransfersAfterEachDataLoadsRules()
         {
             Start(DataLoad("SYNC1", "Delimiter=\",\" Actions=\"3\"", Rule("A", "", "1,a") + Rule("B", "", "2,b")) + DataLoad("SYNC2", "Delimiter=\",\" Actions=\"3\"", Rule("C", "", "3,c")));

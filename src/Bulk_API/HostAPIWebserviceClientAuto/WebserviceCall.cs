@@ -364,6 +364,7 @@ namespace HostAPIWebserviceAuto
                     {
                         string[] dataItems = data.Skip(i).Take(chunkSize).ToArray();
                         result = hApiSvc.Load_Data(loginName, password, tenantCode, rule, dataItems, delimiter);
+                        if (!result.Success) break;
                         i = i + chunkSize - 1;
                         logger.Info("Completed :{0:###,###,###}", i);
                     }
@@ -408,6 +409,7 @@ namespace HostAPIWebserviceAuto
                     if (arrLst.Count > 0)
                     {
                         result = hApiSvc.Load_Data(loginName, password, tenantCode, rule, arrLst.ToArray(), delimiter);
+                        if (!result.Success) break;
                         actrowCrossChunkSize += rowCrossChunkSize;
                         logger.Info("Completed :{0:###,###,###}", actrowCrossChunkSize);
                     }
@@ -538,6 +540,7 @@ namespace HostAPIWebserviceAuto
                         {
                             string[] dataItems = data.Skip(i).Take(chunkSize).ToArray();
                             status = hApiSvc.Load_Data(loginName, password, tenantCode, rule, dataItems, delimiter);
+                            if (!status.Success) break;
                             i = i + chunkSize - 1;
                             logger.Info("Completed :{0:###,###,###}", i);
                         }
