@@ -56,8 +56,9 @@ namespace HostAPIStub
                     string delimiter = (string)request.Element(Api + "strDelimiter");
                     List<string[]> data = request.Element(Api + "Data").Elements(Api + "string")
                         .Select(row => row.Value.Split(new[] { delimiter }, StringSplitOptions.None)).ToList();
-                    // all of a rule's staged rows have the same number of fields: a chunk that breaks this is refused and not staged
-                    success = staged[key].Concat(data).Select(row => row.Length).Distinct().Count() <= 1;
+                    // all of a rule's staged rows have the same number of fields, so the first stands for them all:
+                    // a chunk whose rows differ from it or from each other is refused and not staged
+                    success = staged[key].Take(1).Concat(data).Select(row => row.Length).Distinct().Count() <= 1;
                     if (success) staged[key].AddRange(data);
                     rows = data.Count;
                 }

@@ -67,9 +67,10 @@ namespace HostAPIWebserviceAuto.Tests
         {
             // the first row has one field, the rest two: the stand-in refuses the first chunk and would take the last
             Func<int, string[]> rows = count => new[] { "bad" }.Concat(Enumerable.Range(2, count - 1).Select(i => i + ",row" + i)).ToArray();
-            File.WriteAllLines("rows.txt", rows(10001));
+            string[] twoChunks = rows(10001);
+            File.WriteAllLines("rows.txt", twoChunks);
 
-            Start(DataLoad("CHUNKS", "Delimiter=\",\"", Rule("Inline", "", rows(10001)) + "<Rule Name=\"File\" File=\"rows.txt\" />"));
+            Start(DataLoad("CHUNKS", "Delimiter=\",\"", Rule("Inline", "", twoChunks) + "<Rule Name=\"File\" File=\"rows.txt\" />"));
             new WebserviceCall().LoadDataInThread(StubFixture.Login, StubFixture.Password, "CHUNKS", _stub.Url, ",", new[] {
                 new DataLoadsDataLoadRule { Name = "Thread", Data = string.Join("\n", rows(100001)) } });
 
