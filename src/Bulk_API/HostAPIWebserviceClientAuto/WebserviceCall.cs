@@ -20,7 +20,7 @@ namespace HostAPIWebserviceAuto
         private Semaphore _smSemaphore;
         #endregion
 
-        List<DataLoadsDataLoadRule> _transerActionsList = new List<DataLoadsDataLoadRule>();
+        List<DataLoadsDataLoadRule> _transferActionsList = new List<DataLoadsDataLoadRule>();
         List<ThreadTenant> _tenantList = new List<ThreadTenant>();
 
 
@@ -64,7 +64,7 @@ namespace HostAPIWebserviceAuto
 
             foreach (DataLoadsDataLoad item in dataLoads.Items)
             {
-                _transerActionsList.Clear();
+                _transferActionsList.Clear();
 
                 // Mandatory Params
                 string url = item.url;
@@ -133,14 +133,14 @@ namespace HostAPIWebserviceAuto
                 if (!asynch)
                 {
                     // Invoking TransferData
-                    lock (_transerActionsList)
+                    lock (_transferActionsList)
                     {
-                        if (_transerActionsList.Count > 0)
+                        if (_transferActionsList.Count > 0)
                         {
                             //invoke transferdata
                             logger.Info("Calling TransferData");
 
-                            foreach (DataLoadsDataLoadRule tItem in _transerActionsList)
+                            foreach (DataLoadsDataLoadRule tItem in _transferActionsList)
                             {
                                 ThreadStart td = delegate()
                                 {
@@ -152,7 +152,7 @@ namespace HostAPIWebserviceAuto
                                 th.Start();
                                 th.Join();
                             }
-                            _transerActionsList.Clear();
+                            _transferActionsList.Clear();
                             _tenantList.Clear();
                         }
                     }
@@ -219,9 +219,9 @@ namespace HostAPIWebserviceAuto
                 }
                 else
                 {
-                    lock (_transerActionsList)
+                    lock (_transferActionsList)
                     {
-                        _transerActionsList.Add(dtRule);
+                        _transferActionsList.Add(dtRule);
                         _tenantList.Add(new ThreadTenant() { Url = url, TenantCode = tenantCode, Delimiter = delimiter, Login = loginName, Password = password, Rule = new DataLoadsDataLoadRule() { Delimiter = delimiter, Name = rule } });
                     }
                     return;
@@ -244,9 +244,9 @@ namespace HostAPIWebserviceAuto
                 }
                 else
                 {
-                    lock (_transerActionsList)
+                    lock (_transferActionsList)
                     {
-                        _transerActionsList.Add(dtRule);
+                        _transferActionsList.Add(dtRule);
                         _tenantList.Add(new ThreadTenant() { Url = url, TenantCode = tenantCode, Delimiter = delimiter, Login = loginName, Password = password, Rule = new DataLoadsDataLoadRule() { Delimiter = delimiter, Name = rule } });
                     }
                     return;
@@ -268,9 +268,9 @@ namespace HostAPIWebserviceAuto
                 }
                 else
                 {
-                    lock (_transerActionsList)
+                    lock (_transferActionsList)
                     {
-                        _transerActionsList.Add(dtRule);
+                        _transferActionsList.Add(dtRule);
                         _tenantList.Add(new ThreadTenant() { Url = url, TenantCode = tenantCode, Delimiter = delimiter, Login = loginName, Password = password, Rule = new DataLoadsDataLoadRule() { Delimiter = delimiter, Name = rule } });
                     }
                     return;
@@ -289,10 +289,10 @@ namespace HostAPIWebserviceAuto
             int userProcessorCount = Environment.ProcessorCount;
 
             // Max count of simultaneous loads: 2 * (CPU cores)
-            int maxLogWrites = userProcessorCount * 2;
+            int maxSimultaneousLoads = userProcessorCount * 2;
 
             // This semaphore is used to pace the load calls.
-            _smSemaphore = new Semaphore(maxLogWrites, maxLogWrites);
+            _smSemaphore = new Semaphore(maxSimultaneousLoads, maxSimultaneousLoads);
 
             foreach (DataLoadsDataLoadRule item in dtRule)
             {
@@ -301,7 +301,7 @@ namespace HostAPIWebserviceAuto
                 DataLoadsDataLoadRule currentRule = item;
                 ThreadPool.QueueUserWorkItem(s => AsyncLoadData(loginName, password, tenantCode, baseDelimiter, url, currentRule, actions));
             }
-            for (int i = 0; i < maxLogWrites; i++)
+            for (int i = 0; i < maxSimultaneousLoads; i++)
                 _smSemaphore.WaitOne();
         }
 
@@ -325,11 +325,11 @@ namespace HostAPIWebserviceAuto
             return result;
         }
 
-        private OperationResult TransferData(string url, string loginName, string password, string tenantCode, string rule, bool dispStatu = false)
+        private OperationResult TransferData(string url, string loginName, string password, string tenantCode, string rule, bool displayStatus = false)
         {
             OperationResult result = null;
             HostAPI_StateFree hApiSvc = GetServiceObject(url);
-            if (dispStatu)
+            if (displayStatus)
             {
                 result = hApiSvc.Transfer_Data(loginName, password, tenantCode, rule);
                 if (result.Success) logger.Info("{1}|{0}, Transfer Data Done.", rule, tenantCode);
@@ -389,32 +389,32 @@ namespace HostAPIWebserviceAuto
             using (StreamReader reader = new StreamReader(Path.IsPathRooted(filePath) ? filePath : Path.GetFullPath(filePath)))
             {
                 chunkSize = chunkSize > 0 ? chunkSize : 10000;
-                int rowCrossChunkSize = 0;
-                int actrowCrossChunkSize = 0;
-                string rowCrossset = reader.ReadLine();
+                int chunkRowCount = 0;
+                int loadedRowCount = 0;
+                string row = reader.ReadLine();
                 List<string> arrLst = new List<string>();
 
                 logger.Info("Transfer in Chunks:");
 
-                while (rowCrossset != null)
+                while (row != null)
                 {
                     arrLst.Clear();
-                    while (rowCrossChunkSize < chunkSize && rowCrossset != null)
+                    while (chunkRowCount < chunkSize && row != null)
                     {
-                        arrLst.Add(rowCrossset);
-                        rowCrossChunkSize++;
-                        rowCrossset = reader.ReadLine();
+                        arrLst.Add(row);
+                        chunkRowCount++;
+                        row = reader.ReadLine();
                     }
 
                     if (arrLst.Count > 0)
                     {
                         result = hApiSvc.Load_Data(loginName, password, tenantCode, rule, arrLst.ToArray(), delimiter);
                         if (!result.Success) break;
-                        actrowCrossChunkSize += rowCrossChunkSize;
-                        logger.Info("Completed :{0:###,###,###}", actrowCrossChunkSize);
+                        loadedRowCount += chunkRowCount;
+                        logger.Info("Completed :{0:###,###,###}", loadedRowCount);
                     }
 
-                    rowCrossChunkSize = 0;
+                    chunkRowCount = 0;
                 }
             }
             return result;
@@ -490,12 +490,12 @@ namespace HostAPIWebserviceAuto
             }
         }
 
-        public void LoadData(object dbOjbect)
+        public void LoadData(object threadTenant)
         {
 
             try
             {
-                ThreadTenant tenant = dbOjbect as ThreadTenant;
+                ThreadTenant tenant = threadTenant as ThreadTenant;
 
                 #region Work variable
                 string tenantCode = tenant.TenantCode;
