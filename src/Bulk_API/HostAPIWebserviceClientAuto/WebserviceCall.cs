@@ -319,10 +319,8 @@ namespace HostAPIWebserviceAuto
 
         private OperationResult ClearData(string url, string loginName, string password, string tenantCode, string rule)
         {
-            OperationResult result;
             HostAPI_StateFree hApiSvc = GetServiceObject(url);
-            result = hApiSvc.Clear_Data(loginName, password, tenantCode, rule);
-            return result;
+            return hApiSvc.Clear_Data(loginName, password, tenantCode, rule);
         }
 
         private OperationResult TransferData(string url, string loginName, string password, string tenantCode, string rule, bool displayStatus = false)
@@ -422,12 +420,11 @@ namespace HostAPIWebserviceAuto
 
         private HostAPI_StateFree GetServiceObject(string url)
         {
-            HostAPI_StateFree hApiSvc = new HostAPI_StateFree
+            return new HostAPI_StateFree
             {
                 Url = url,
                 Timeout = (int)new TimeSpan(6, 0, 0).TotalMilliseconds
             };
-            return hApiSvc;
         }
 
         private int GetChunksize()
